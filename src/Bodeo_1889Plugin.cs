@@ -8,6 +8,7 @@ using OtherLoader;
 [BepInPlugin("RecycleBin.CAFL.PelleDex-Bodeo_1889", "PelleDex-Bodeo_1889", "1.2.0")]
 public partial class Bodeo_1889Plugin : BaseUnityPlugin
 {
+    static readonly string BasePath;
     static Bodeo_1889Plugin()
     {
         // Resolved once before any instance exists, so BasePath is the plugin's own install folder
